@@ -4,7 +4,6 @@ namespace Common
 {
     public class DistanceAlgorithm
     {
-        private const double PIx = 3.141592653589793;
         private const double RADIO = 6378.16;
         private DistanceAlgorithm() { }
 
@@ -14,8 +13,8 @@ namespace Common
 
         public static double Radians(float x)
         {
-             // Example: 180 degrees gives PIx, 90 gives about 1.5708.
-             return x * PIx / 180;
+             // Example: 180 degrees gives Math.PI, 90 gives about 1.5708.
+             return x * Math.PI / 180;
          }
 
         /// <summary>
